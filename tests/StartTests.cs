@@ -1,67 +1,40 @@
-using System;
-using System.Linq;
 using System.Windows.Forms;
-using WindowsFormsApplication1;
 using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Win8AppRemover.Tests
 {
     public class StartTests
     {
-        static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         [Fact]
         public void StartShowsWindows8()
         {
-            using (var form = new Form1())
+            using (var form = Ui.Start())
             {
-                form.Show();
                 Assert.Equal("Win 8 App Remover", form.Text);
                 Assert.NotNull(form.Icon);
-                Assert.Equal("Windows 8", Find<ComboBox>(form, "cmbbxOS").Text);
-                Assert.Equal("Windows 8 App Remover", Find<Label>(form, "lblTitel").Text);
-                Assert.True(Find<GroupBox>(form, "grpbxApps80").Visible);
-                Assert.False(Find<GroupBox>(form, "grpbxApps81").Visible);
-            }
-        }
-
-        static Type OpenedBy(string button)
-        {
-            using (var form = new Form1())
-            {
-                form.Show();
-                Type opened = null;
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += delegate
-                {
-                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
-                    if (dialog == null) return;
-                    timer.Stop();
-                    opened = dialog.GetType();
-                    dialog.Close();
-                };
-                timer.Start();
-                Find<Button>(form, button).PerformClick();
-                timer.Dispose();
-                return opened;
+                Assert.Equal("Windows 8", Ui.Find<ComboBox>(form, "cmbbxOS").Text);
+                Assert.Equal("Windows 8 App Remover", Ui.Find<Label>(form, "lblTitel").Text);
+                Assert.True(Ui.Find<GroupBox>(form, "grpbxApps80").Visible);
+                Assert.False(Ui.Find<GroupBox>(form, "grpbxApps81").Visible);
             }
         }
 
         [Fact]
         public void InfoOpensItsDialog()
         {
-            Assert.Equal(typeof(info), OpenedBy("btnInfo"));
+            using (var form = Ui.Start())
+            {
+                Assert.Equal(new[] { "info" }, Ui.Press(form, "btnInfo"));
+            }
         }
 
         [Fact]
         public void ReadmeOpensItsDialog()
         {
-            Assert.Equal(typeof(readme), OpenedBy("btnReadme"));
+            using (var form = Ui.Start())
+            {
+                Assert.Equal(new[] { "readme" }, Ui.Press(form, "btnReadme"));
+            }
         }
     }
 }
