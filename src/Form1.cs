@@ -271,9 +271,9 @@ namespace WindowsFormsApplication1
             // file exists.
             if (txtbxMountFolder.Text != "" && txtbxFile.Text.Contains(".wim"))
             {
-                // Mounting needs an empty target folder, so both sub folders and files are
-                // checked. A path that does not exist throws here rather than showing the message.
-                if (Directory.GetDirectories(txtbxMountFolder.Text).Length == 0 && Directory.GetFiles(txtbxMountFolder.Text).Length == 0)
+                // Mounting needs an existing, empty target folder, so both sub folders and files
+                // are checked.
+                if (Directory.Exists(txtbxMountFolder.Text) && Directory.GetDirectories(txtbxMountFolder.Text).Length == 0 && Directory.GetFiles(txtbxMountFolder.Text).Length == 0)
                 {
                     Process cmd = new Process();
                     cmd.StartInfo.FileName = "dism.exe";
@@ -282,6 +282,7 @@ namespace WindowsFormsApplication1
                     // be running, and listing too soon can fail.
                     cmd.StartInfo.Arguments = "/Mount-Wim /MountDir:" + strMountfolder + " /wimfile:" + strWimfile + " /index:1";
                     cmd.Start();
+                    cmd.Dispose();
 
                     // Pointing the Path option at the mount folder makes later list and remove
                     // calls target the mounted image through /Image.
@@ -317,6 +318,7 @@ namespace WindowsFormsApplication1
                     // Either way the process is not awaited and its output is not shown.
                     cmd.StartInfo.Arguments = "/Unmount-Wim /MountDir:" + strMountfolder + " /Commit";
                     cmd.Start();
+                    cmd.Dispose();
                 }
 
                 if (result == DialogResult.No)
@@ -325,6 +327,7 @@ namespace WindowsFormsApplication1
                     cmd.StartInfo.FileName = "dism.exe";
                     cmd.StartInfo.Arguments = "/Unmount-Wim /MountDir:" + strMountfolder + " /Discard";
                     cmd.Start();
+                    cmd.Dispose();
                 }
 
             }
@@ -359,6 +362,7 @@ namespace WindowsFormsApplication1
             }
             else
             {
+                cb.Checked = false;
                 cb.Enabled = false;
             }
         }
@@ -464,14 +468,14 @@ namespace WindowsFormsApplication1
                 rtbConsole.Clear();
                 //Read the console messages
                 string strecho = ps.StandardOutput.ReadToEnd();
+                ps.Dispose();
                 rtbConsole.Text += strecho;
 
 
                 for (int i = 0; i < cboxes80.Length; i++)
                 {
                     // A box stays enabled only when its exact package name appears in the listing
-                    // just read. Boxes are enabled or disabled but their ticks are left as they
-                    // were.
+                    // just read. Enabled boxes keep their ticks; disabled ones are unticked.
                     CheckBoxEnabler(packages80[i], cboxes80[i]);
                 }
             }
@@ -493,6 +497,7 @@ namespace WindowsFormsApplication1
                 rtbConsole.Clear();
                 //Read the console messages
                 string strecho = ps8.StandardOutput.ReadToEnd();
+                ps8.Dispose();
                 rtbConsole.Text += strecho;
 
 
@@ -520,6 +525,7 @@ namespace WindowsFormsApplication1
                 rtbConsole.Clear();
                 //Read the console messages
                 string strecho = ps8.StandardOutput.ReadToEnd();
+                ps8.Dispose();
                 rtbConsole.Text += strecho;
 
 
@@ -551,6 +557,7 @@ namespace WindowsFormsApplication1
             rtbConsole.Clear();
             //Read the console messages
             string strecho = ps.StandardOutput.ReadToEnd();
+            ps.Dispose();
             // This output includes the shell's own banner and echoed command as well as the mount
             // list.
             rtbConsole.Text += strecho;
@@ -593,6 +600,7 @@ namespace WindowsFormsApplication1
                                 // Removals therefore run one after another, and the form does not
                                 // respond until the last one ends.
                                 string strecho = ps.StandardOutput.ReadToEnd();
+                                ps.Dispose();
                                 rtbConsole.Text += strecho;
                             }
                         }
@@ -627,6 +635,7 @@ namespace WindowsFormsApplication1
                                 cboxes81[i].Checked = false;
                                 cboxes81[i].Enabled = false;
                                 string strecho = ps.StandardOutput.ReadToEnd();
+                                ps.Dispose();
                                 rtbConsole.Text += strecho;
                             }
                         }
@@ -661,6 +670,7 @@ namespace WindowsFormsApplication1
                                 cboxes811[i].Checked = false;
                                 cboxes811[i].Enabled = false;
                                 string strecho = ps.StandardOutput.ReadToEnd();
+                                ps.Dispose();
                                 rtbConsole.Text += strecho;
                             }
                         }

@@ -94,9 +94,12 @@ namespace Win8AppRemover.Tests
             Assert.Equal(new[] { "cbBingNews", "cbCamera" }, Enabled("grpbxApps80"));
             Assert.Contains("PackageName : " + Camera80, Find<RichTextBox>("rtbConsole").Text);
 
+            Find<CheckBox>("cbCamera").Checked = true;
             Image("online", News80);
             Ui.Press(form, "btnListApps");
             Assert.Equal(new[] { "cbBingNews" }, Enabled("grpbxApps80"));
+            Assert.False(Find<CheckBox>("cbCamera").Checked);
+            Assert.Equal(new[] { "Please choose at least one App" }, Ui.Press(form, "btnRemoveApps"));
 
             Find<ComboBox>("cmbbxOS").SelectedIndex = 1;
             Ui.Press(form, "btnListApps");
@@ -171,6 +174,8 @@ namespace Win8AppRemover.Tests
             var full = Image("full", Camera80);
             Find<TextBox>("txtbxFile").Text = wim;
             Find<TextBox>("txtbxMountFolder").Text = full;
+            Assert.Equal(new[] { "Choose an empty folder to mount the image in" }, Ui.Press(form, "btnMount"));
+            Find<TextBox>("txtbxMountFolder").Text = Path.Combine(root, "missing");
             Assert.Equal(new[] { "Choose an empty folder to mount the image in" }, Ui.Press(form, "btnMount"));
             Assert.Equal(new[] { Camera80 }, File.ReadAllLines(Path.Combine(full, "provisioned.txt")));
             Assert.Equal("", MountsTable());
