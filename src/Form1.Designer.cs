@@ -3,14 +3,14 @@ namespace WindowsFormsApplication1
     partial class Form1
     {
         /// <summary>
-        /// Variableナdes Designers.
+        /// Variable des Designers.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Die verwendeten Ressourcen bereinigen.
         /// </summary>
-        /// <param name="disposing">True, wenn verwaltete Ressourcen gelï¿½scht werden sollen; andernfalls False.</param>
+        /// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -23,8 +23,8 @@ namespace WindowsFormsApplication1
         #region Vom Windows Form-Designer generierter Code
 
         /// <summary>
-        /// Erforderliche Methode fï¿½r die Designerunterstï¿½tzung.
-        /// Der Inhalt der Methode darf nicht mit dem Code-Editor geï¿½ndert werden.
+        /// Erforderliche Methode für die Designerunterstützung.
+        /// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
         /// </summary>
         private void InitializeComponent()
         {
