@@ -150,9 +150,7 @@ namespace WindowsFormsApplication1
             cbWinComtp.SetToolTip(this.cbWinCom,
                 "Includes Calendar, Contacts, Mail and Messages");
             ToolTip cbWinCom81tp = new ToolTip();
-            // The 8.1 tooltip is set on cbWinComtp, the same ToolTip used for the 8.0 box, so
-            // cbWinCom81tp stays unused.
-            cbWinComtp.SetToolTip(this.cbWinCom81,
+            cbWinCom81tp.SetToolTip(this.cbWinCom81,
                 "Includes Calendar, Contacts, Mail and Messages");
 
             ToolTip btnListAppstp = new ToolTip();
